@@ -147,6 +147,8 @@ namespace JulianDateConverter
             double x, b, c, d, e;            
             double jd0 = Math.Floor(jd);
             double jdf = jd - jd0;
+            double partofday = jdf+0.5d;
+            if (partofday >= 1.0d) { partofday = partofday - 1; jd0 = jd0 + 1; }
             int gregJD = 2299161;
             double alpha;
             if (jd0 >= gregJD)
@@ -155,9 +157,6 @@ namespace JulianDateConverter
                 x = jd0+1d+alpha-Math.Floor(0.25d*alpha);                
             }
             else {x = jd0;}
-
-            double partofday = jdf+0.5d;
-            if (partofday >= 1.0d) { partofday = partofday - 1; x = x + 1; }
 
             b = x+1524;
             c = Math.Floor(6680.0d + ((b-2439870.0d)-122.1d)/365.25d);
@@ -178,7 +177,7 @@ namespace JulianDateConverter
             second = second - second_round;
             if (second > 0.5) second_round++;
             if (year < 0) { year = -year; era = "BCE"; }
-            return new DateTime((int)year, (int)month, (int)day, (int)hour, (int)minute, (int)second_round);      
+            return new DateTime((int)year, (int)month, (int)day, (int)hour, (int)minute, 0).AddSeconds(second_round);      
         }
     }
 }

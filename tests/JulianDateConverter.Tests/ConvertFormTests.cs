@@ -118,6 +118,30 @@ namespace JulianDateConverter.Tests
         }
 
         [Fact]
+        public void JulianDayToDateTime_CarriesARoundedMinuteIntoTheTime()
+        {
+            WithForm((form, boxes) =>
+            {
+                Convert(form, "jdTextBox2", "2451545.3", "jdButton");
+                Assert.Equal("01/01/2000 19:12:00", Text(form, "dtTextBox2"));
+                Assert.Empty(boxes);
+            });
+        }
+
+        [Fact]
+        public void JulianDaysToDateTime_PastMidnightTakeTheNextDaysCalendar()
+        {
+            WithForm((form, boxes) =>
+            {
+                Convert(form, "jdTextBox2", "2299160.5", "jdButton");
+                Assert.Equal("10/15/1582 00:00:00", Text(form, "dtTextBox2"));
+                Convert(form, "mjdTextBox2", "15079", "mjdButton");
+                Assert.Equal("03/01/1900 00:00:00", Text(form, "dtTextBox3"));
+                Assert.Empty(boxes);
+            });
+        }
+
+        [Fact]
         public void ModifiedJulianDayToDateTime()
         {
             WithForm((form, boxes) =>
